@@ -1414,17 +1414,16 @@ namespace HX_MODEL
         /// </summary>
         public DayTable() { }
         /// <summary>
-        /// The fifth parameter is spelled endpric but is stored into _endprice and read through
-        /// endprice. The argument order must follow this signature, since nine adjacent decimals
-        /// and ints are easy to swap without a compile error.
+        /// The argument order must follow this signature, since nine adjacent decimals and ints are
+        /// easy to swap without a compile error.
         /// </summary>
-        public DayTable(decimal nowdaytotal, decimal nowprice, decimal nowjine, decimal enddaytotal, decimal endpric, decimal endjine, decimal dayjine, int nowcount, int endcount)
+        public DayTable(decimal nowdaytotal, decimal nowprice, decimal nowjine, decimal enddaytotal, decimal endprice, decimal endjine, decimal dayjine, int nowcount, int endcount)
         {
             _nowdaytotal = nowdaytotal;
             _nowprice = nowprice;
             _nowjine = nowjine;
             _enddaytotal = enddaytotal;
-            _endprice = endpric;
+            _endprice = endprice;
             _endjine = endjine;
             _dayjine = dayjine;
             _nowcount = nowcount;

@@ -78,7 +78,7 @@ namespace HX_MODEL.Tests
         }
 
         [Fact]
-        public void DayTableKeepsEachArgumentUnderItsNameAndEndpricLandsInEndprice()
+        public void DayTableKeepsEachArgumentUnderItsName()
         {
             DayTable d = new DayTable(1m, 2m, 3m, 4m, 5m, 6m, 7m, 8, 9);
             Assert.Equal(new object[] { 1m, 2m, 3m, 4m, 5m, 6m, 7m, 8, 9 },
