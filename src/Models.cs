@@ -678,11 +678,11 @@ namespace HX_MODEL
     //车皮信息
     public class Cart
     {
+        private int _cid;//序号
+        private string _ccode;//车皮编码
         /// <summary>
         /// cweight is the wagon's own net weight as recorded, stored as a decimal tonnage.
         /// </summary>
-        private int _cid;//序号
-        private string _ccode;//车皮编码
         private decimal _cweight;//车皮净重
         private string _ctype;//车型
         private string _cremark;//备注
@@ -757,10 +757,6 @@ namespace HX_MODEL
     //客户信息
     public class Customers
     {
-        /// <summary>
-        /// cmoney is a single decimal balance field. It is stored as given and is not recomputed
-        /// from payment records here.
-        /// </summary>
         private int _cid;//序号
         private string _cname;//客户名称
         private string _caddress;//地址
@@ -770,6 +766,10 @@ namespace HX_MODEL
         private string _cbank;//开户行
         private string _cbankaccount;//账号
         private string _clinkman;//联系人
+        /// <summary>
+        /// cmoney is a single decimal balance field. It is stored as given and is not recomputed
+        /// from payment records here.
+        /// </summary>
         private decimal _cmoney;//金额
         private string _cremark;//备注
         private string _cpinyin;//拼音
@@ -1013,11 +1013,11 @@ namespace HX_MODEL
 
     #region  销售数据
     //销售数据
+    /// <summary>
+    /// One weighbridge record. Tare, gross and net weights are all stored separately.
+    /// </summary>
     public class SellData
     {
-        /// <summary>
-        /// One weighbridge record. Tare, gross and net weights are all stored separately.
-        /// </summary>
         private int _sr_id;//序号     
         private DateTime _selldate;//日期
         /// <summary>
@@ -1623,12 +1623,12 @@ namespace HX_MODEL
 
     #region  价格库
     //价格库
+    /// <summary>
+    /// A price entry carries two ids: cid/cname and customersid/customersname. They are stored
+    /// independently and nothing here keeps an id in step with its name.
+    /// </summary>
     public class PriceDB
     {
-        /// <summary>
-        /// A price entry carries two ids: cid/cname and customersid/customersname. They are stored
-        /// independently and nothing here keeps an id in step with its name.
-        /// </summary>
         private int _pid;
         private DateTime _pdate;
         private decimal _pprice;
@@ -1876,12 +1876,12 @@ namespace HX_MODEL
 
     #region  承运单位
     //承运单位
+    /// <summary>
+    /// Carrier record with the same id/name/address/tel layout as Customers but no money or
+    /// bank fields.
+    /// </summary>
     public class CarriageDep
     {
-        /// <summary>
-        /// Carrier record with the same id/name/address/tel layout as Customers but no money or
-        /// bank fields.
-        /// </summary>
         private int _cid;
         private string _cname;
         private string _caddress;
@@ -1982,11 +1982,11 @@ namespace HX_MODEL
 
     #region  销售
     //销售
+    /// <summary>
+    /// Salesperson as a plain id and name pair.
+    /// </summary>
     public class XiaoShouYuan
     {
-        /// <summary>
-        /// Salesperson as a plain id and name pair.
-        /// </summary>
         private int _xid;
         private string _xname;
         public int xid
